@@ -2,7 +2,6 @@ using System;
 using System.ComponentModel;
 using System.Windows.Forms;
 using Com.Welrivex.Device;
-using Com.Welrivex.Service;
 using Sunny.UI;
 
 

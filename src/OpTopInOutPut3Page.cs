@@ -3,7 +3,6 @@ using System.ComponentModel;
 using System.Drawing;
 using System.Windows.Forms;
 using Com.Welrivex.Device;
-using Com.Welrivex.Service;
 using Sunny.UI;
 
 namespace Com.ValveControl.View
