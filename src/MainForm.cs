@@ -14,14 +14,17 @@ namespace Com.ValveControl
 
         private readonly Sunny.UI.UIPage[] pages = { new EastValveManualPage(), new OpTBm4ValveOpPage(), new OpTopInOutPut3Page(), new OpTopInOutPut4Page() };
 
+        // The ML and MU pages share their titles, so each tab names the line that its page drives.
+        private readonly string[] lines = { "ML", "ML", "MU", "MU" };
+
         public MainForm()
         {
             Text = "电磁阀手动";
             Controls.Add(tabs);
-            foreach (Sunny.UI.UIPage page in pages)
+            for (int i = 0; i < pages.Length; i++)
             {
-                page.Dock = DockStyle.Fill;
-                tabs.TabPages.Add(page.Text);
+                pages[i].Dock = DockStyle.Fill;
+                tabs.TabPages.Add(lines[i] + " " + pages[i].Text);
             }
         }
 

@@ -34,10 +34,10 @@ namespace Com.ValveControl.Tests
         }
 
         [Theory]
-        [InlineData(0, "ML", "East", "东侧电磁阀手动")]
-        [InlineData(1, "ML", "West", "西侧电磁阀手动")]
-        [InlineData(2, "MU", "West", "西侧电磁阀手动")]
-        [InlineData(3, "MU", "East", "东侧电磁阀手动")]
+        [InlineData(0, "ML", "East", "ML 东侧电磁阀手动")]
+        [InlineData(1, "ML", "West", "ML 西侧电磁阀手动")]
+        [InlineData(2, "MU", "West", "MU 西侧电磁阀手动")]
+        [InlineData(3, "MU", "East", "MU 东侧电磁阀手动")]
         public void EachButtonWritesItsOwnTagWhileHeld(int tab, string prefix, string side, string title)
         {
             UIPage page = ShowPage(tab);
