@@ -88,28 +88,28 @@ namespace Com.ValveControl.View
         {
             // The cast requires that only UIButton controls are wired to this handler, as the
             // designer does here.
-            Sunny.UI.UIButton temp = (Sunny.UI.UIButton)sender;
+            Sunny.UI.UIButton btn = (Sunny.UI.UIButton)sender;
             try
             {
-                DoOp(temp, true);
+                DoOp(btn, true);
             }
             catch (Exception ex)
             {
-                this.ShowErrorDialog(temp.Text + "按下操作异常，" + ex.Message, false);
+                this.ShowErrorDialog(btn.Text + "按下操作异常，" + ex.Message, false);
             }
         }
 
         private void btn_MouseUp(object sender, MouseEventArgs e)
         {
-            Sunny.UI.UIButton temp = (Sunny.UI.UIButton)sender;
+            Sunny.UI.UIButton btn = (Sunny.UI.UIButton)sender;
             try
             {
                 // If this write throws, only the dialog is shown and no retry is made.
-                DoOp(temp, false);
+                DoOp(btn, false);
             }
             catch (Exception ex)
             {
-                this.ShowErrorDialog(temp.Text + "抬起操作异常，" + ex.Message, false);
+                this.ShowErrorDialog(btn.Text + "抬起操作异常，" + ex.Message, false);
             }
         }
 
